@@ -113,18 +113,15 @@ namespace CreateRestore
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = btnCreateRestore_Click;
-                var withEventsField1 = _btnCreateRestore;
-                if (withEventsField1 is not null)
+                if (_btnCreateRestore is not null)
                 {
-                    withEventsField1.Click -= value1;
+                    _btnCreateRestore.Click -= btnCreateRestore_Click;
                 }
 
                 _btnCreateRestore = value;
-                withEventsField1 = _btnCreateRestore;
-                if (withEventsField1 is not null)
+                if (_btnCreateRestore is not null)
                 {
-                    withEventsField1.Click += value1;
+                    _btnCreateRestore.Click += btnCreateRestore_Click;
                 }
             }
         }
@@ -173,18 +170,15 @@ namespace CreateRestore
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                LinkLabelLinkClickedEventHandler value1 = llBELVILOR_LinkClicked;
-                var withEventsField1 = _llBELVILOR;
-                if (withEventsField1 is not null)
+                if (_llBELVILOR is not null)
                 {
-                    withEventsField1.LinkClicked -= value1;
+                    _llBELVILOR.LinkClicked -= llBELVILOR_LinkClicked;
                 }
 
                 _llBELVILOR = value;
-                withEventsField1 = _llBELVILOR;
-                if (withEventsField1 is not null)
+                if (_llBELVILOR is not null)
                 {
-                    withEventsField1.LinkClicked += value1;
+                    _llBELVILOR.LinkClicked += llBELVILOR_LinkClicked;
                 }
             }
         }
@@ -201,18 +195,15 @@ namespace CreateRestore
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = btnOpenSystemRestore_Click;
-                var withEventsField1 = _btnOpenSystemRestore;
-                if (withEventsField1 is not null)
+                if (_btnOpenSystemRestore is not null)
                 {
-                    withEventsField1.Click -= value1;
+                    _btnOpenSystemRestore.Click -= btnOpenSystemRestore_Click;
                 }
 
                 _btnOpenSystemRestore = value;
-                withEventsField1 = _btnOpenSystemRestore;
-                if (withEventsField1 is not null)
+                if (_btnOpenSystemRestore is not null)
                 {
-                    withEventsField1.Click += value1;
+                    _btnOpenSystemRestore.Click += btnOpenSystemRestore_Click;
                 }
             }
         }
