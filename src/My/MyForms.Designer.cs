@@ -50,8 +50,7 @@ namespace CreateRestore.My
                     {
                         if (ex.InnerException is not null)
                         {
-                            string resourceString = Utils.GetResourceString("WinForms_SeeInnerException", ex.InnerException.Message);
-                            throw new InvalidOperationException(resourceString, ex.InnerException);
+                            throw new InvalidOperationException(Utils.GetResourceString("WinForms_SeeInnerException", ex.InnerException.Message), ex.InnerException);
                         }
 
                         throw;

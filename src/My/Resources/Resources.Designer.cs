@@ -25,8 +25,7 @@ namespace CreateRestore.My.Resources
             {
                 if (object.ReferenceEquals(resourceMan, null))
                 {
-                    var temp = new global::System.Resources.ResourceManager("CreateRestore.Resources", typeof(global::CreateRestore.My.Resources.Resources).Assembly);
-                    resourceMan = temp;
+                    resourceMan = new global::System.Resources.ResourceManager("CreateRestore.Resources", typeof(global::CreateRestore.My.Resources.Resources).Assembly);
                 }
                 return resourceMan;
             }
@@ -49,8 +48,7 @@ namespace CreateRestore.My.Resources
         {
             get
             {
-                object obj = ResourceManager.GetObject("CreateRestoreWORDSFORPROGRAMbtg300v11", resourceCulture);
-                return (global::System.Drawing.Bitmap)obj;
+                return (global::System.Drawing.Bitmap)ResourceManager.GetObject("CreateRestoreWORDSFORPROGRAMbtg300v11", resourceCulture);
             }
         }
     }
