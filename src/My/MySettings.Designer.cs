@@ -38,10 +38,10 @@ namespace CreateRestore.My
                 {
                     object obj = addedHandlerLockObject;
                     ObjectFlowControl.CheckForSyncLockOnValueType(obj);
-                    var temp = false;
+                    var lockTaken = false;
                     try
                     {
-                        Monitor.Enter(obj, ref temp);
+                        Monitor.Enter(obj, ref lockTaken);
                         if (!addedHandler)
                         {
                             MyProject.Application.Shutdown += AutoSaveSettings;
@@ -50,7 +50,7 @@ namespace CreateRestore.My
                     }
                     finally
                     {
-                        if (temp)
+                        if (lockTaken)
                             Monitor.Exit(obj);
                     }
                 }
