@@ -21,8 +21,6 @@ namespace CreateRestore
 
         public object CreateRestorePoint()
         {
-            object functionReturnValue = default;
-
             // The timestamp is rounded to whole seconds by formatting then parsing, and the same
             // value is used in the description and the output text so both match.
             DateTime objDate = Conversions.ToDate(DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss"));
@@ -46,7 +44,7 @@ namespace CreateRestore
                 }
             }
 
-            return functionReturnValue;
+            return null;
         }
 
         private void llBELVILOR_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
